@@ -1,0 +1,21 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Solvofen.Contexts.FentaVik.Entities;
+
+[Table("TXDADAP_Exam_Activity")]
+public partial class TxdadapExamActivity : IEntity
+{
+    [Key]
+    public long ActivityId { get; set; }
+
+    public string LoginName { get; set; } = null!;
+
+    public int QtnId { get; set; }
+
+    public string RAnswr { get; set; } = null!;
+
+    public string UAnswr { get; set; } = null!;
+
+    public DateTime DateUpdated { get; set; }
+}

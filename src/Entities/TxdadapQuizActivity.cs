@@ -1,0 +1,25 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Solvofen.Contexts.FentaVik.Entities;
+
+[Table("TXDADAP_Quiz_Activity")]
+public partial class TxdadapQuizActivity : IEntity
+{
+    [Key]
+    public long ActivityId { get; set; }
+
+    public string LoginName { get; set; } = null!;
+
+    public byte UnitNo { get; set; }
+
+    public byte PageNo { get; set; }
+
+    public int QtnId { get; set; }
+
+    public string RAnswr { get; set; } = null!;
+
+    public string UAnswr { get; set; } = null!;
+
+    public DateTime DateUpdated { get; set; }
+}
