@@ -1,0 +1,25 @@
+#nullable disable
+using System;
+
+namespace Solvofen.Contexts.FentaVik.Entities;
+
+public class FlbdiIdActivity : IEntity
+{
+    public long ActivityId { get; set; }
+
+    public string LoginName { get; set; }
+
+    public byte UnitNo { get; set; }
+
+    public byte QuizNo { get; set; }
+
+    public int QtnId { get; set; }
+
+    public string RAnswr { get; set; }
+
+    public string UAnswr { get; set; }
+
+    public bool IdMatch { get; set; }
+
+    public DateTime DateUpdated { get; set; }
+}
